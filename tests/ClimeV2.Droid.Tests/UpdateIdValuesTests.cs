@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Xunit;
@@ -24,7 +23,6 @@ namespace ClimeV2.Droid.Tests {
             global::ClimeV2.Droid.Resource.UpdateIdValues();
             var fields = typeof(global::Plugin.Toasts.Resource.Styleable).GetFields(BindingFlags.Public | BindingFlags.Static);
             var arrays = fields.Where(f => f.FieldType == typeof(int[])).ToArray();
-            var named = arrays.ToDictionary(a => a.Name, a => new SortedDictionary<int, int>());
             foreach (var index in fields.Where(f => f.FieldType == typeof(int))) {
                 var array = arrays.Where(a => index.Name.StartsWith(a.Name + "_")).OrderBy(a => a.Name.Length).Last();
                 var attr = index.Name.Substring(array.Name.Length + 1);
@@ -36,10 +34,19 @@ namespace ClimeV2.Droid.Tests {
                     var expected = (int)typeof(global::Plugin.Toasts.Resource.Attribute).GetField(attr).GetValue(null);
                     Assert.True(expected == id, index.Name + " holds " + id + ", not " + expected);
                 }
-                named[array.Name][at] = id;
             }
-            foreach (var entries in named) {
-                Assert.True(entries.Value.Values.SequenceEqual(entries.Value.Values.OrderBy(v => v)), entries.Key + " does not ascend");
+            foreach (var array in arrays) {
+                int last = 0, gaps = 0;
+                foreach (var id in (int[])array.GetValue(null)) {
+                    if (id == 0) {
+                        gaps++;
+                        continue;
+                    }
+                    // ids ascend, and unnamed entries hold 0 only where their neighbours leave more ids than entries
+                    Assert.True(last == 0 || id - last > (gaps == 0 ? 0 : gaps + 1), array.Name + " holds " + id + " after " + last + " and " + gaps + " zeros");
+                    last = id;
+                    gaps = 0;
+                }
             }
         }
     }
