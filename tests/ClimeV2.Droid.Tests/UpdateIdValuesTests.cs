@@ -26,8 +26,7 @@ namespace ClimeV2.Droid.Tests {
             foreach (var index in fields.Where(f => f.FieldType == typeof(int))) {
                 var array = arrays.Where(a => index.Name.StartsWith(a.Name + "_")).OrderBy(a => a.Name.Length).Last();
                 var attr = index.Name.Substring(array.Name.Length + 1);
-                var at = (int)index.GetValue(null);
-                var id = ((int[])array.GetValue(null))[at];
+                var id = ((int[])array.GetValue(null))[(int)index.GetValue(null)];
                 if (attr.StartsWith("android_")) {
                     Assert.True((id >> 16) == 0x0101, index.Name + " holds " + id + ", no platform attribute");
                 } else {
